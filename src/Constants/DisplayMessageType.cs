@@ -1,0 +1,10 @@
+namespace BrimerelFisher.Xcalibur.Service.Contract.Constants
+{
+    public enum DisplayMessageType
+    {
+        Warning,
+        Information,
+        Error,
+        ProgramError
+    }
+}

@@ -1,0 +1,8 @@
+namespace BrimerelFisher.Xcalibur.Service.Contract.Constants
+{
+    public enum ExportFormat
+    {
+        Csv,
+        Json
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace BrimerelFisher.Xcalibur.Service.Contract.Events
+{
+    public class SequencePauseEventArgs : EventArgs
+    {
+    }
+}
