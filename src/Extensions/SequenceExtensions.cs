@@ -13,9 +13,9 @@ namespace BrimerelFisher.Xcalibur.Service.Contract.Extensions
 
         private const int UserPrivateLabelIndex = 5;
 
-        public static Experiment ToExperiment(this ISequenceData sequence, int startRow, int numRows)
+        public static Brimerel.Xcalibur.Common.Models.Experiment.Experiment ToExperiment(this ISequenceData sequence, int startRow, int numRows)
         {
-            var experiment = new Experiment
+            var experiment = new Brimerel.Xcalibur.Common.Models.Experiment.Experiment
             {
                 ExperimentName = Path.GetFileName(sequence.SequenceFileName),
                 StorageFolder = Path.GetDirectoryName(sequence.SequenceFileName),

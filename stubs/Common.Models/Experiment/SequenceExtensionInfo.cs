@@ -1,0 +1,7 @@
+// Stand-in for an outside assembly of the program: src/ only names this type.
+namespace Brimerel.Xcalibur.Common.Models.Experiment
+{
+    public class SequenceExtensionInfo
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for an outside assembly of the program: the members that src/ switches on or names.
+namespace BrimerelFisher.Foundation.Acquisition
+{
+    public enum PeerType
+    {
+        MsDevice,
+        LcDevice,
+        GcDevice,
+        AsDevice,
+        DetectorDevice,
+        OtherDevice,
+        AllDevices,
+        Applications,
+        All
+    }
+}

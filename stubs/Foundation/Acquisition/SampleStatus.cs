@@ -1,0 +1,10 @@
+// Stand-in for an outside assembly of the program: the members that src/ switches on or names.
+namespace BrimerelFisher.Foundation.Acquisition
+{
+    public enum SampleStatus
+    {
+        WaitingToRun,
+        Running,
+        Error
+    }
+}

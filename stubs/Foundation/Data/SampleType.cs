@@ -1,0 +1,17 @@
+// Stand-in for an outside assembly of the program: the members that src/ switches on or names.
+namespace BrimerelFisher.Foundation.Data
+{
+    public enum SampleType
+    {
+        Unknown,
+        QualityControl,
+        Blank,
+        StandardClear,
+        StandardUpdate,
+        StandardBracket,
+        StandardBracketStart,
+        StandardBracketEnd,
+        Instrument,
+        InstrumentMethod
+    }
+}

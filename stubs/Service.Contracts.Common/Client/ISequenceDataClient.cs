@@ -1,0 +1,7 @@
+// Stand-in for an outside assembly of the program: src/ only names this type.
+namespace Brimerel.Xcalibur.Service.Contracts.Common.Client
+{
+    public interface ISequenceDataClient
+    {
+    }
+}
