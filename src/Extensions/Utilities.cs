@@ -136,8 +136,10 @@ namespace BrimerelFisher.Xcalibur.Service.Contract.Extensions
         /// </summary>
         public static string GetDescription(this Enum value)
         {
-            // Reads DescriptionAttribute from the enum field whose name matches the value.
-            var attribute = Attribute.GetCustomAttribute(value.GetType().GetField(value.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute;
+            // Reads DescriptionAttribute from the enum field whose name matches the value; a flags
+            // combination or an undefined value has no such field.
+            var field = value.GetType().GetField(value.ToString());
+            var attribute = field == null ? null : Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute)) as DescriptionAttribute;
             if (attribute != null)
                 return attribute.Description;
 

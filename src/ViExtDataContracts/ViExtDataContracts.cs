@@ -92,6 +92,11 @@ namespace BrimerelFisher.Xcalibur.Service.Contract.ViExtDataContracts
             Cleanse();
             other.Cleanse();
 
+            if (AllPlateStrips.Count != other.AllPlateStrips.Count || AllPlateStrips.Except(other.AllPlateStrips).Any())
+            {
+                return false;
+            }
+
             if (PlateStrips.Count != other.PlateStrips.Count)
             {
                 return false;
