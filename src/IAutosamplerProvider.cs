@@ -38,7 +38,7 @@ namespace BrimerelFisher.Xcalibur.Service.Contract
         /// The first parameter is the current vial, named the same as currentVial in
         /// IAutosamplerBase.
         /// </summary>
-        string GetNextAutosamplerVial(string empty, string selectedTrayName);
+        string GetNextAutosamplerVial(string currentVial, string selectedTrayName);
 
         bool HasTrayDialog();
 
